@@ -1,0 +1,69 @@
+namespace AlroVex.SI.API
+{
+    public interface ISIAPIOutputNetworkVehicle
+    {
+        float ArrivalFlowTotal { get; }
+        float ArrivalFlow_HV_pct { get; }
+        float DemandFlowTotal { get; }
+        float DemandFlow_HV_pct { get; }
+        float DegreeSaturation { get; }
+        float DelayControlTotal { get; }
+        float DelayControlAverage { get; }
+        float DelayControlAverageWorstLane { get; }
+        float DelayControlAverageWorstMovement { get; }
+        float DelayGeometricAverage { get; }
+        float DelayStoplineAverage { get; }
+        float StopsTotal { get; }
+        float StopRate { get; }
+        float ProportionQueued { get; }
+        float PerformanceIndex { get; }
+        float TravelDistanceTotal { get; }
+        float TravelTimeTotal { get; }
+        float OperatingCostTotal { get; }
+        float FuelConsumptionTotal { get; }
+        float CarbonDioxideTotal { get; }
+        float HydrocarbonsTotal { get; }
+        float CarbonMonoxideTotal { get; }
+        float NoxTotal { get; }
+        float SpeedEfficiency { get; }
+        float CongestionCoefficient { get; }
+        float TravelDistanceAverage { get; }
+        float TravelTimeAverage { get; }
+        float TravelSpeed { get; }
+        float DesiredTripTime { get; }
+        float TravelDelay { get; }
+        float IdlingTimeAvg { get; }
+        float RunningTimeAvg { get; }
+        float TravelTimeIndex { get; }
+        float QueueStorageRatioMaximum { get; }
+        float QueueStorageRatioAverage { get; }
+        string LevelOfService { get; }
+        float OperatingCost_rate { get; }
+        float TravelTimeAverage_rate { get; }
+        float IdlingTimeAvgerage_rate { get; }
+        float IdlingTimeAvgerage_pct { get; }
+        float RunningTimeAvgerage_rate { get; }
+        float RunningTimeAvgerage_pct { get; }
+        float DesiredTripTime_rate { get; }
+        float TravelDelay_rate { get; }
+        float TravelDelay_pct { get; }
+        float StopRate_rate { get; }
+        float FuelConsumption_rate { get; }
+        float CarbonDioxide_rate { get; }
+        float Hydrocarbons_rate { get; }
+        float CarbonMonoxide_rate { get; }
+        float Nox_rate { get; }
+        float FuelEconomy { get; }
+        float Min_dx_percent { get; }
+        float Max_dx_percent { get; }
+        int DesiredSpeedMethod { get; }
+        float DesiredSpeed { get; }
+        float TravelDelayAverage { get; }
+        float TravelDelayAverage_rate { get; }
+        float Max_dx_percent_prev { get; }
+        float Max_dx_percent_prev2 { get; }
+        float Capacity_effective { get; }
+        float Practical_spare_capacity { get; }
+        float NwModel_vari_index { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroVex.SI.API
+{
+    public interface ISIAPIOutputNetworkGraphTuples : System.Collections.IEnumerable
+    {
+        ISIAPIOutputNetworkGraphTuple this[int index] { get; }
+        int Count { get; }
+    }
+}
