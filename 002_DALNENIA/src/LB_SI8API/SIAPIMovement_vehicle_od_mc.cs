@@ -1,4 +1,3 @@
-using AlroVex.Interfaces;
 using System;
 
 namespace AlroVex.SI.API

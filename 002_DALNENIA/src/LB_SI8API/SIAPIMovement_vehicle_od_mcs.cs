@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AlroVex.Interfaces;
 using System;
 
 namespace AlroVex.SI.API

@@ -37,7 +37,7 @@ namespace MIMEVIAInterfaceProcess
                 {
                     foreach (ISIAPINetworkSite mimeviaSiteNetwork in networkA.NetworkSites)
                     {
-                        if (mimeviaSiteNetwork.Site.Sitetype == SIApiSitetype.SIApiSitetype_TrafficSignalSite)
+                        if (mimeviaSiteNetwork.Site.Sitetype == (int)SIAPI.SIAPISiteType.SIAPISiteTypeSIGNAL)
                         {
                             ISIAPIOutputset mimeviaSiteOutputSet = mimeviaSiteNetwork.SiteOutputset;
 

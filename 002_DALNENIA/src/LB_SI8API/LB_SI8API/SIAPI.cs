@@ -16,6 +16,13 @@ namespace AlroVex.SI.API
         {
             _apiObject = APIHelper.InstantiateClass("AlroVex.SI.API.SIAPI", new string[] { }, new object[] { });
         }
+
+        public enum SIAPISiteType { SIAPISiteTypeROUNDABOUT = 2, SIAPISiteTypeSIGNAL = 3, SIAPISiteTypePRIORITY = 4 }
+        public enum SIAPILaneConfiguration { SIAPILaneConfigurationEXCLUSIVE = 1, SIAPILaneConfigurationSHAREDWITHMCS = 2 }
+        public enum McCode { McClass1 = 1, McClass2 = 2 }
+        public enum PedCode { PedStage1 = 1 }
+        public enum SIAPICycleTimeOption { SIAPICycleTimeOptionINPUTCYCLE = 1 }
+
 public ISIAPIProject Project
             {
                 get { return (ISIAPIProject)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPI", "Project", _apiObject); }

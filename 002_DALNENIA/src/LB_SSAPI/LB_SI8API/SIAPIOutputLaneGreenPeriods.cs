@@ -1,5 +1,3 @@
-using AlroVex.Entities;
-using SIAPIInterface;
 using System;
 using System.Collections;
 
@@ -9,7 +7,7 @@ namespace AlroVex.SI.API
     /// Represents the Network Model Output object ExtractOutputLane collection 
     /// of all green periods for a particular lane
     /// </summary>
-    public class SIAPIOutputLaneGreenPeriods : SIAPIInterface.ISIAPIOutputLaneGreenPeriods, IEnumerable
+    public class SIAPIOutputLaneGreenPeriods : ISIAPIOutputLaneGreenPeriods, IEnumerable
     {   
         private object _apiObject;
 
@@ -35,11 +33,11 @@ namespace AlroVex.SI.API
         /// <returns>
         ///   The element at the specified index.
         /// </returns>
-        public SIAPIInterface.ISIAPIOutputLaneGreenPeriod this[int greenperiod]
+        public ISIAPIOutputLaneGreenPeriod this[int greenperiod]
         {
             get
             {
-                return (SIAPIInterface.ISIAPIOutputLaneGreenPeriod) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneGreenPeriods", new string[] {"System.Int32"}, new object[] {greenperiod}, _apiObject);
+                return (ISIAPIOutputLaneGreenPeriod) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneGreenPeriods", new string[] {"System.Int32"}, new object[] {greenperiod}, _apiObject);
             }    
         }
 

@@ -1,5 +1,3 @@
-using AlroVex.Entities;
-using SIAPIInterface;
 
 namespace AlroVex.SI.API
 {
@@ -7,7 +5,7 @@ namespace AlroVex.SI.API
     /// Represents the lane <see cref="OUTPUTLANEMC">movement class</see> results
     /// extracted from the MIMEVIA Network model.
     /// </summary>
-    public class SIAPIOutputLaneMC : SIAPIInterface.ISIAPIOutputLaneMC
+    public class SIAPIOutputLaneMC : ISIAPIOutputLaneMC
     {   
         private object _apiObject;
 
@@ -197,7 +195,7 @@ namespace AlroVex.SI.API
         /// </summary>
         public ISIAPIOutputLane OutputLane
         {
-            get { return (SIAPIInterface.ISIAPIOutputLane)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneMC", "OutputLane", _apiObject); }
+            get { return (ISIAPIOutputLane)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneMC", "OutputLane", _apiObject); }
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using SIAPIInterface;
-using AlroVex.Entities;
 using System;
 using System.Collections;
 
@@ -9,7 +7,7 @@ namespace AlroVex.SI.API
     /// Represents the Network Model Output object ExtractOutputLaneMCs collection 
     /// of all lane MC kpi for a particular lane
     /// </summary>
-    public class SIAPIOutputLaneMCs : SIAPIInterface.ISIAPIOutputLaneMCs, IEnumerable
+    public class SIAPIOutputLaneMCs : ISIAPIOutputLaneMCs, IEnumerable
     {   
         private object _apiObject;
 
@@ -35,11 +33,11 @@ namespace AlroVex.SI.API
         /// <returns>
         ///   The element at the specified index.
         /// </returns>
-        public SIAPIInterface.ISIAPIOutputLaneMC this[int mcClass]
+        public ISIAPIOutputLaneMC this[int mcClass]
         {
             get
             {
-                return (SIAPIInterface.ISIAPIOutputLaneMC) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneMCs", new string[] {"System.Int32"}, new object[] {mcClass}, _apiObject);
+                return (ISIAPIOutputLaneMC) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneMCs", new string[] {"System.Int32"}, new object[] {mcClass}, _apiObject);
             }    
         }
 

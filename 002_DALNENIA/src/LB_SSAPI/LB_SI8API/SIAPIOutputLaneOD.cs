@@ -1,12 +1,10 @@
-using AlroVex.Entities;
-using SIAPIInterface;
 namespace AlroVex.SI.API
 {
     /// <summary>
     /// Represents the lane <see cref="OUTPUTLANEOD">Origin-Destination pair</see> results
     /// extracted from the MIMEVIA Network model.
     /// </summary>
-    public class SIAPIOutputLaneOD : SIAPIInterface.ISIAPIOutputLaneOD
+    public class SIAPIOutputLaneOD : ISIAPIOutputLaneOD
     {   
         private object _apiObject;
 
@@ -112,7 +110,7 @@ namespace AlroVex.SI.API
         /// </summary>
         public ISIAPIOutputLane OutputLane
         {
-            get { return (SIAPIInterface.ISIAPIOutputLane)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneOD", "OutputLane", _apiObject); }
+            get { return (ISIAPIOutputLane)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneOD", "OutputLane", _apiObject); }
         }
 
         /// <summary>
@@ -120,7 +118,7 @@ namespace AlroVex.SI.API
         /// </summary>
         public ISIAPIOutputLaneODMCs OutputLaneODMCs
         {
-            get { return (SIAPIInterface.ISIAPIOutputLaneODMCs)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneOD", "OutputLaneODMCs", _apiObject); }
+            get { return (ISIAPIOutputLaneODMCs)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneOD", "OutputLaneODMCs", _apiObject); }
         }
 
         /// <summary>

@@ -1,12 +1,10 @@
-using AlroVex.Entities;
-using SIAPIInterface;
 namespace AlroVex.SI.API
 {
     /// <summary>
     /// Represents the lane OD <see cref="OUTPUTLANEODMC">movement class</see> results
     /// extracted from the MIMEVIA Network model.
     /// </summary>
-    public class SIAPIOutputLaneODMC : SIAPIInterface.ISIAPIOutputLaneODMC
+    public class SIAPIOutputLaneODMC : ISIAPIOutputLaneODMC
     {   
         private object _apiObject;
 
@@ -112,7 +110,7 @@ namespace AlroVex.SI.API
         /// </summary>
         public ISIAPIOutputLaneOD OutputLaneOD
         {
-            get { return (SIAPIInterface.ISIAPIOutputLaneOD)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODMC", "OutputLaneOD", _apiObject); }
+            get { return (ISIAPIOutputLaneOD)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODMC", "OutputLaneOD", _apiObject); }
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using SIAPIInterface;
-using AlroVex.Entities;
 using System;
 using System.Collections;
 
@@ -9,7 +7,7 @@ namespace AlroVex.SI.API
     /// Represents the Network Model Output object ExtractOutputLaneODMCs collection 
     /// of all lane OD MC kpi for a particular lane
     /// </summary>
-    public class SIAPIOutputLaneODMCs : SIAPIInterface.ISIAPIOutputLaneODMCs, IEnumerable
+    public class SIAPIOutputLaneODMCs : ISIAPIOutputLaneODMCs, IEnumerable
     {   
         private object _apiObject;
 
@@ -35,11 +33,11 @@ namespace AlroVex.SI.API
         /// <returns>
         ///   The element at the specified index.
         /// </returns>
-        public SIAPIInterface.ISIAPIOutputLaneODMC this[int mcClass]
+        public ISIAPIOutputLaneODMC this[int mcClass]
         {
             get
             {
-                return (SIAPIInterface.ISIAPIOutputLaneODMC) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODMCs", new string[] {"System.Int32"}, new object[] {mcClass}, _apiObject);
+                return (ISIAPIOutputLaneODMC) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODMCs", new string[] {"System.Int32"}, new object[] {mcClass}, _apiObject);
             }    
         }
 

@@ -1,5 +1,3 @@
-using SIAPIInterface;
-using AlroVex.Entities;
 using System;
 using System.Collections;
 
@@ -9,7 +7,7 @@ namespace AlroVex.SI.API
     /// Represents the Network Model Output object ExtractOutputLaneOD collection 
     /// of all lane OD kpi for a particular lane
     /// </summary>
-    public class SIAPIOutputLaneODs : SIAPIInterface.ISIAPIOutputLaneODs, IEnumerable
+    public class SIAPIOutputLaneODs : ISIAPIOutputLaneODs, IEnumerable
     {   
         private object _apiObject;
 
@@ -35,11 +33,11 @@ namespace AlroVex.SI.API
         /// <returns>
         ///   The element at the specified index.
         /// </returns>
-        public SIAPIInterface.ISIAPIOutputLaneOD this[int destination]
+        public ISIAPIOutputLaneOD this[int destination]
         {
             get
             {
-                return (SIAPIInterface.ISIAPIOutputLaneOD) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODs", new string[] {"System.Int32"}, new object[] {destination}, _apiObject);
+                return (ISIAPIOutputLaneOD) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLaneODs", new string[] {"System.Int32"}, new object[] {destination}, _apiObject);
             }    
         }
 

@@ -1,5 +1,3 @@
-using SIAPIInterface;
-using AlroVex.Entities;
 using System;
 using System.Collections;
 
@@ -9,7 +7,7 @@ namespace AlroVex.SI.API
     /// Represents the Network Model Output object ExtractOutputLanes collection 
     /// of all lane kpi for a particular lane
     /// </summary>
-    public class SIAPIOutputLanes : SIAPIInterface.ISIAPIOutputLanes, IEnumerable
+    public class SIAPIOutputLanes : ISIAPIOutputLanes, IEnumerable
     {   
         private object _apiObject;
 
@@ -35,11 +33,11 @@ namespace AlroVex.SI.API
         /// <returns>
         ///   The element at the specified index.
         /// </returns>
-        public SIAPIInterface.ISIAPIOutputLane this[int laneno]
+        public ISIAPIOutputLane this[int laneno]
         {
             get
             {
-                return (SIAPIInterface.ISIAPIOutputLane) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLanes", new string[] {"System.Int32"}, new object[] {laneno}, _apiObject);
+                return (ISIAPIOutputLane) APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPIOutputLanes", new string[] {"System.Int32"}, new object[] {laneno}, _apiObject);
             }    
         }
 
