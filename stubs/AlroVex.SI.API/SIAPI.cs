@@ -76,6 +76,12 @@ namespace AlroVex.SI.API
 
         public int Count { get { return Items.Count; } }
 
+        // The item at a 0-based index, else null.
+        internal T At(int index)
+        {
+            return index >= 0 && index < Items.Count ? Items[index] : default(T);
+        }
+
         // A framework enumerator, so that the wrapper's EnumeratorWrapper wraps each item.
         public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
 

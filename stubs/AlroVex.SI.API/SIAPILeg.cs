@@ -131,7 +131,7 @@ namespace AlroVex.SI.API
     {
         public SIAPILaneExit this[int laneno]
         {
-            get { return laneno >= 1 && laneno <= Items.Count ? Items[laneno - 1] : null; }
+            get { return At(laneno - 1); }
         }
     }
 
@@ -162,7 +162,7 @@ namespace AlroVex.SI.API
     {
         public SIAPILaneApproach this[int laneno]
         {
-            get { return laneno >= 1 && laneno <= Items.Count ? Items[laneno - 1] : null; }
+            get { return At(laneno - 1); }
         }
     }
 
@@ -180,63 +180,57 @@ namespace AlroVex.SI.API
 
     public class SIAPILaneApproachMovement
     {
-        private readonly SIAPILaneApproach lane;
-        private readonly int destination;
+        internal readonly SIAPILaneApproach Lane;
+        internal readonly int Destination;
 
         internal SIAPILaneApproachMovement(SIAPILaneApproach lane, int destination)
         {
-            this.lane = lane;
-            this.destination = destination;
+            Lane = lane;
+            Destination = destination;
         }
 
         public SIAPILaneApproachMovementMCs LaneApproachMovementMCs
         {
-            get { return new SIAPILaneApproachMovementMCs(lane, destination); }
+            get { return new SIAPILaneApproachMovementMCs(this); }
         }
     }
 
     public class SIAPILaneApproachMovementMCs
     {
-        private readonly SIAPILaneApproach lane;
-        private readonly int destination;
+        private readonly SIAPILaneApproachMovement movement;
 
-        internal SIAPILaneApproachMovementMCs(SIAPILaneApproach lane, int destination)
-        {
-            this.lane = lane;
-            this.destination = destination;
-        }
+        internal SIAPILaneApproachMovementMCs(SIAPILaneApproachMovement movement) { this.movement = movement; }
 
         public SIAPILaneApproachMovementMC this[int mcClass]
         {
-            get { return new SIAPILaneApproachMovementMC(lane, destination, mcClass); }
+            get { return new SIAPILaneApproachMovementMC(movement, mcClass); }
         }
     }
 
     // Whether a movement class may go from the lane to a destination leg.
     public class SIAPILaneApproachMovementMC
     {
-        private readonly SIAPILaneApproach lane;
-        private readonly int destination;
+        private readonly SIAPILaneApproachMovement movement;
         private readonly int mcClass;
 
-        internal SIAPILaneApproachMovementMC(SIAPILaneApproach lane, int destination, int mcClass)
+        internal SIAPILaneApproachMovementMC(SIAPILaneApproachMovement movement, int mcClass)
         {
-            this.lane = lane;
-            this.destination = destination;
+            this.movement = movement;
             this.mcClass = mcClass;
         }
 
         public bool Exists
         {
-            get { return lane.Disciplines.TryGetValue(destination, out var classes) && classes.Contains(mcClass); }
+            get { return movement.Lane.Disciplines.TryGetValue(movement.Destination, out var classes) && classes.Contains(mcClass); }
             set
             {
-                if (!lane.Disciplines.TryGetValue(destination, out var classes))
+                var disciplines = movement.Lane.Disciplines;
+                if (!disciplines.TryGetValue(movement.Destination, out var classes))
                 {
-                    lane.Disciplines[destination] = classes = new SortedSet<int>();
+                    disciplines[movement.Destination] = classes = new SortedSet<int>();
                 }
                 if (value) { classes.Add(mcClass); } else { classes.Remove(mcClass); }
-                if (classes.Count == 0) { lane.Disciplines.Remove(destination); }
+                if (classes.Count == 0) { disciplines.Remove(movement.Destination); }
             }
         }
     }

@@ -22,7 +22,8 @@ namespace AlroVex.SI.API
 
         public SIAPINetworkSite AddNetworkSite(ISIAPISite site, float layoutX, float layoutY)
         {
-            var networkSite = new SIAPINetworkSite { Site = (SIAPISite)site, Site_id = ((SIAPISite)site).Site_id, Network = this, LayoutX = layoutX, LayoutY = layoutY };
+            var standInSite = (SIAPISite)site;
+            var networkSite = new SIAPINetworkSite { Site = standInSite, Site_id = standInSite.Site_id, Network = this, LayoutX = layoutX, LayoutY = layoutY };
             NetworkSites.Items.Add(networkSite);
             return networkSite;
         }

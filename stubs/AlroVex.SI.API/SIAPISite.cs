@@ -101,7 +101,7 @@ namespace AlroVex.SI.API
     {
         public SIAPIPhase this[int index]
         {
-            get { return index >= 0 && index < Items.Count ? Items[index] : null; }
+            get { return At(index); }
         }
     }
 
