@@ -74,5 +74,14 @@ namespace MIMEVIAInterfaceProcess.Tests
             Assert.Equal((8, 0), (phases[0].minimumGreenTime, phases[0].maximumGreenTime));
             Assert.Equal((0, 50), (phases[1].minimumGreenTime, phases[1].maximumGreenTime));
         }
+
+        [Fact]
+        public void EnumeratingTheApiGivesANullItemAsNull()
+        {
+            var items = new AlroVex.SI.SIAPI.EnumeratorWrapper(new object[] { null }.GetEnumerator());
+
+            Assert.True(items.MoveNext());
+            Assert.Null(items.Current);
+        }
     }
 }

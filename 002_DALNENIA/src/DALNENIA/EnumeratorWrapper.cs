@@ -18,7 +18,7 @@ namespace AlroVex.SI.SIAPI
                 object o = _enumerator.Current;
 
                 // If the object type is from this MIMEVIA API then wrap it and return that
-                if (APIHelper.TypeIsAPIType(o.GetType()))
+                if (o != null && APIHelper.TypeIsAPIType(o.GetType()))
                 {
                     return APIHelper.GetAPIObjectWrapper(o);
                 }
