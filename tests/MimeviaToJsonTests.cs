@@ -75,6 +75,7 @@ namespace MIMEVIAInterfaceProcess.Tests
             Assert.Equal((0, 50), (phases[1].minimumGreenTime, phases[1].maximumGreenTime));
         }
 
+        // Not through Program: no project file gives a collection a null item. The export walks the API's collections through this wrapper.
         [Fact]
         public void EnumeratingTheApiGivesANullItemAsNull()
         {
