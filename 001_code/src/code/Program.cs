@@ -39,19 +39,19 @@ namespace MIMEVIAInterfaceProcess
 
     private static void doMimeviaToJson(string mimeviaProjectPath, string jsonPath, string fromNetwork)
     {
-      MimeviaImportManager mimeviaIoManager = new MimeviaImportManager();
+      MimeviaImportManager mimeviaImportManager = new MimeviaImportManager();
       JsonIoManager jsonIoManager = new JsonIoManager();
       FileIoManager fileIoManager = new FileIoManager();
 
-      mimeviaIoManager.openProject(mimeviaProjectPath);
+      mimeviaImportManager.openProject(mimeviaProjectPath);
 
-      InterfaceControlPlan controlPlanInterface = mimeviaIoManager.importOutputControlPlan(fromNetwork);
+      InterfaceControlPlan controlPlanInterface = mimeviaImportManager.importOutputControlPlan(fromNetwork);
 
-      string jsonSite = jsonIoManager.toJson(controlPlanInterface);
+      string jsonControlPlan = jsonIoManager.toJson(controlPlanInterface);
       fileIoManager.start(jsonPath);
-      fileIoManager.writeText(jsonSite);
+      fileIoManager.writeText(jsonControlPlan);
 
-      mimeviaIoManager.closeProject();
+      mimeviaImportManager.closeProject();
     }
 
     private static void doJsonToMimevia(string mimeviaProjectPath, string jsonPath)

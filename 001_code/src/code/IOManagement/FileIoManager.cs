@@ -14,7 +14,7 @@ namespace MIMEVIAInterfaceProcess
 
         public bool writeText(string text)
         {
-            bool err = true;
+            bool written = true;
             try
             {
                 System.IO.File.WriteAllText(path,text);
@@ -22,9 +22,9 @@ namespace MIMEVIAInterfaceProcess
             catch (Exception e)
             {
                 Console.WriteLine("ERROR Write File: " + e);
-                err = false;
+                written = false;
             }
-            return err;
+            return written;
         }
 
         public bool readText(ref string text)

@@ -15,13 +15,13 @@ namespace MIMEVIAInterfaceProcess {
         private string projectPath;
 
         public bool openProject(string path) {
-            bool err = true;
+            bool isEmpty = true;
             projectPath = path;
             siApi = new AlroVex.SI.API.SIAPI();
             siApi.OpenProject(projectPath);
             if (siApi.Project.Sites.Count > 0)
-                err = false;
-            return err;
+                isEmpty = false;
+            return isEmpty;
 
         }
 
@@ -139,8 +139,8 @@ namespace MIMEVIAInterfaceProcess {
             foreach (var dest in destinations) {
                 var mov = movManager[dest];
                 var mcCollection = mov.LaneApproachMovementMCs;
-                mcCollection[1].Exists = true;
-                mcCollection[2].Exists = true;
+                mcCollection[(int)AlroVex.SI.API.SIAPI.McCode.McClass1].Exists = true;
+                mcCollection[(int)AlroVex.SI.API.SIAPI.McCode.McClass2].Exists = true;
             }
         }
         private static int ConvertODToLocalTurn(int origin, int destination) {
@@ -359,11 +359,11 @@ namespace MIMEVIAInterfaceProcess {
                 }
                 foreach(var origin in project.sites[siteId].phases[phaseName].originDestination.Keys){
                     foreach(var destination in project.sites[siteId].phases[phaseName].originDestination[origin]){
-                        phase.Phasemovement_vehicles[origin, destination, 1].Running = true;
-                        phase.Phasemovement_vehicles[origin, destination, 2].Running = true;
+                        phase.Phasemovement_vehicles[origin, destination, (int)AlroVex.SI.API.SIAPI.McCode.McClass1].Running = true;
+                        phase.Phasemovement_vehicles[origin, destination, (int)AlroVex.SI.API.SIAPI.McCode.McClass2].Running = true;
                         if(project.sites[siteId].phases[phaseName].endGain != -1){
-                            site.MovementVehicleODs[origin, destination].MovementVehicleODMCs[1].End_gain = project.sites[siteId].phases[phaseName].endGain;
-                            site.MovementVehicleODs[origin, destination].MovementVehicleODMCs[2].End_gain = project.sites[siteId].phases[phaseName].endGain;
+                            site.MovementVehicleODs[origin, destination].MovementVehicleODMCs[(int)AlroVex.SI.API.SIAPI.McCode.McClass1].End_gain = project.sites[siteId].phases[phaseName].endGain;
+                            site.MovementVehicleODs[origin, destination].MovementVehicleODMCs[(int)AlroVex.SI.API.SIAPI.McCode.McClass2].End_gain = project.sites[siteId].phases[phaseName].endGain;
                         }
                         if(phase.Phase_time > 0){
                             // We can optimize but for now okay.
@@ -380,8 +380,8 @@ namespace MIMEVIAInterfaceProcess {
 
           private void createNetwork(InterfaceProject project, Dictionary<String, AlroVex.SI.API.ISIAPISite> sites, List<InterfaceSite> iCCGSites){
               var networkCCGSites = new List<AlroVex.SI.API.ISIAPINetworkSite>();
-              var iCCGsidraSites = new List<AlroVex.SI.API.ISIAPISite>();
-              var tempHelper = new Dictionary<String, AlroVex.SI.API.ISIAPINetworkSite>();
+              var iCCGMimeviaSites = new List<AlroVex.SI.API.ISIAPISite>();
+              var networkSites = new Dictionary<String, AlroVex.SI.API.ISIAPINetworkSite>();
               var ruleOfRoad = project.ruleOfRoad;
               if (ruleOfRoad == 0) { ruleOfRoad = 4; }
               AlroVex.SI.API.ISIAPINetwork network = siApi.Project.AddNetwork(ruleOfRoad);
@@ -389,23 +389,23 @@ namespace MIMEVIAInterfaceProcess {
               network.NetworkID = "1"; //Only has 1, hardcoded
               foreach (string siteKey in project.sites.Keys)
               {
-                tempHelper.Add(siteKey, network.AddNetworkSite (sites[siteKey], project.sites[siteKey].posX, project.sites[siteKey].posY));
+                networkSites.Add(siteKey, network.AddNetworkSite (sites[siteKey], project.sites[siteKey].posX, project.sites[siteKey].posY));
                 if( iCCGSites.Contains(project.sites[siteKey]) ){
-                    networkCCGSites.Add(tempHelper[siteKey]);
-                    iCCGsidraSites.Add(sites[siteKey]);
+                    networkCCGSites.Add(networkSites[siteKey]);
+                    iCCGMimeviaSites.Add(sites[siteKey]);
                 }
               }
               foreach (string siteKey in project.sites.Keys)
               {
-                var networkSite = tempHelper[siteKey];
+                var networkSite = networkSites[siteKey];
                 foreach (var iLeg in project.sites[siteKey].legToSiteLeg.Keys)
                 {
                   foreach(var remoteId in project.sites[siteKey].legToSiteLeg[iLeg].Keys)
                   {
                     var remoteLeg = Convert.ToInt32(project.sites[siteKey].legToSiteLeg[iLeg][remoteId]);
-                    if (tempHelper.ContainsKey(remoteId))
+                    if (networkSites.ContainsKey(remoteId))
                     {
-                        var remoteNetworkSite = tempHelper[remoteId];
+                        var remoteNetworkSite = networkSites[remoteId];
                         if (checkLegConnections(network, networkSite, remoteNetworkSite, iLeg, remoteLeg))
                         {
                             network.AddNetworkLegConnection(networkSite, iLeg, remoteNetworkSite, remoteLeg);
@@ -427,7 +427,7 @@ namespace MIMEVIAInterfaceProcess {
                   ccgSequence.Is_selected = true;
                   //create and add phases
                   var ccgPhases = new Dictionary<string, AlroVex.SI.API.ISIAPINetworkCCGPhase>();
-                  foreach (var isite in iCCGsidraSites)
+                  foreach (var isite in iCCGMimeviaSites)
                   {
                     foreach (AlroVex.SI.API.ISIAPISequence sequence in isite.Sequences){
                       foreach (AlroVex.SI.API.ISIAPIPhase phase in sequence.Phases){
@@ -441,7 +441,7 @@ namespace MIMEVIAInterfaceProcess {
                         }else{
                           ccgPhase = ccgPhases[phase.Name];
                         }
-                        AlroVex.SI.API.ISIAPIPhasemovement_vehicles ccgPhaseMovVeh = ccgPhase.GetPhasemovementVehiclesByNetworkSite(tempHelper[isite.Intersectionid]);
+                        AlroVex.SI.API.ISIAPIPhasemovement_vehicles ccgPhaseMovVeh = ccgPhase.GetPhasemovementVehiclesByNetworkSite(networkSites[isite.Intersectionid]);
                             foreach(AlroVex.SI.API.ISIAPIPhasemovement_vehicle mov in phase.Phasemovement_vehicles){
                             if(mov.Running){
                             var origin = mov.Movement_vehicle_origin;

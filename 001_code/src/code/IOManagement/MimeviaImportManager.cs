@@ -29,13 +29,13 @@ namespace MIMEVIAInterfaceProcess
 
         public InterfaceControlPlan importOutputControlPlan(string network)
         {
-            InterfaceControlPlan stageInterfaceConfiguration = new InterfaceControlPlan();
+            InterfaceControlPlan interfaceControlPlan = new InterfaceControlPlan();
             
             if (network == "1")
             {
-                foreach (ISIAPINetwork networkA in siApi.Project.Networks)
+                foreach (ISIAPINetwork mimeviaNetwork in siApi.Project.Networks)
                 {
-                    foreach (ISIAPINetworkSite mimeviaSiteNetwork in networkA.NetworkSites)
+                    foreach (ISIAPINetworkSite mimeviaSiteNetwork in mimeviaNetwork.NetworkSites)
                     {
                         if (mimeviaSiteNetwork.Site.Sitetype == (int)SIAPI.SIAPISiteType.SIAPISiteTypeSIGNAL)
                         {
@@ -57,11 +57,11 @@ namespace MIMEVIAInterfaceProcess
 
                                     if (mimeviaSiteNetwork.NetworkCCG != null)
                                     {
-                                        stageInterfaceConfiguration.setControlPlanInterface(mimeviaSiteNetwork.NetworkCCG.NetworkCCGID, interfaceSequence);
+                                        interfaceControlPlan.setControlPlanInterface(mimeviaSiteNetwork.NetworkCCG.NetworkCCGID, interfaceSequence);
                                     }
                                     else
                                     {
-                                        stageInterfaceConfiguration.setControlPlanInterface(mimeviaSiteNetwork.Site.Intersectionid, interfaceSequence);
+                                        interfaceControlPlan.setControlPlanInterface(mimeviaSiteNetwork.Site.Intersectionid, interfaceSequence);
                                     }
                                 }
                             }
@@ -89,12 +89,12 @@ namespace MIMEVIAInterfaceProcess
 
                             interfaceSequence.analysisMethod = mimeviaSite.Signal_analysis_method;
 
-                            stageInterfaceConfiguration.setControlPlanInterface(mimeviaSite.Intersectionid, interfaceSequence);
+                            interfaceControlPlan.setControlPlanInterface(mimeviaSite.Intersectionid, interfaceSequence);
                         }
                     }
                 }
             }
-            return stageInterfaceConfiguration;
+            return interfaceControlPlan;
         }
 
         private void importPhases(ISIAPIOutputPhases mimeviaOutputPhases, ISIAPIPhases mimeviaPhases, ref
@@ -113,9 +113,9 @@ namespace MIMEVIAInterfaceProcess
                     List<int> turnings = new List<int>();
                         for (int j = 0; j<8; j++)
 	                    {
-                            if (mimeviaPhase.Phasemovement_vehicles.PhasemovementVehicleExists(i, j, 1)
-                                && mimeviaPhase.Phasemovement_vehicles.PhasemovementVehicleExists(i, j, 2)
-                                && mimeviaPhase.Phasemovement_vehicles[i, j, 1].Running && mimeviaPhase.Phasemovement_vehicles[i, j, 2].Running)
+                            if (mimeviaPhase.Phasemovement_vehicles.PhasemovementVehicleExists(i, j, (int)SIAPI.McCode.McClass1)
+                                && mimeviaPhase.Phasemovement_vehicles.PhasemovementVehicleExists(i, j, (int)SIAPI.McCode.McClass2)
+                                && mimeviaPhase.Phasemovement_vehicles[i, j, (int)SIAPI.McCode.McClass1].Running && mimeviaPhase.Phasemovement_vehicles[i, j, (int)SIAPI.McCode.McClass2].Running)
                             {
                                 turnings.Add(j);
                             }
