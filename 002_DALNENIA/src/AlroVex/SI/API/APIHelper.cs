@@ -175,7 +175,7 @@ namespace AlroVex.SI.API
 
             Type[] paramTypes = GetTypesFromTypeNames(paramTypeNames);
 
-            PropertyInfo methodInfo = t.GetProperty("Item", paramTypes);
+            PropertyInfo p = t.GetProperty("Item", paramTypes);
 
             // We may need to unwrap the wrapper if it's been wrapped
             if (ObjectIsAPIWrapper(value))
@@ -183,7 +183,7 @@ namespace AlroVex.SI.API
                 value = GetWrappedAPIObject(value);
             }
 
-            methodInfo.SetValue(target, value, paramValues);
+            p.SetValue(target, value, paramValues);
         }
 
         internal static object CallMethod(string typeName, string methodName, object target, string[] paramTypeNames, object[] paramValues)
@@ -201,8 +201,7 @@ namespace AlroVex.SI.API
                 {
                     if (paramValues[i] != null && ObjectIsAPIWrapper(paramValues[i]))
                     {
-                        object o = paramValues[i];
-                        paramValues[i] = GetWrappedAPIObject(o);
+                        paramValues[i] = GetWrappedAPIObject(paramValues[i]);
                     }
                 }
             }

@@ -22,15 +22,7 @@ namespace AlroVex.SI.API
         {
             get
             {
-                string typeName = "AlroVex.SI.API.SIAPILaneSegmentMCs";
-                string[] paramTypes = new string[1];
-                paramTypes[0] = "System.Int32";
-                string[] paramList = paramTypes;
-                object[] parameters = new object[]
-                {
-                    mcClass
-                };
-                return (ISIAPILaneSegmentMC)APIHelper.GetPropertyValue(typeName, paramList, parameters, this._apiObject);
+                return (ISIAPILaneSegmentMC)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPILaneSegmentMCs", new string[] { "System.Int32" }, new object[] { mcClass }, this._apiObject);
             }
         }
 

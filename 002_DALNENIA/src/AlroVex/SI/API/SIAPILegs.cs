@@ -22,15 +22,7 @@ namespace AlroVex.SI.API
         {
             get
             {
-                string typeName = "AlroVex.SI.API.SIAPILegs";
-                string[] paramTypes = new string[1];
-                paramTypes[0] = "System.Int32";
-                string[] paramList = paramTypes;
-                object[] parameters = new object[]
-                {
-                    orientation
-                };
-                return (ISIAPILeg)APIHelper.GetPropertyValue(typeName, paramList, parameters, this._apiObject);
+                return (ISIAPILeg)APIHelper.GetPropertyValue("AlroVex.SI.API.SIAPILegs", new string[] { "System.Int32" }, new object[] { orientation }, this._apiObject);
             }
         }
 

@@ -18,7 +18,7 @@ namespace AlroVex.SI.API
         }
 
         /// <summary>
-        /// Do not use. Only classes inside LB_SI91API can does this - and only internally.
+        /// Do not use. Only classes inside DALNENIA can does this - and only internally.
         /// </summary>
 		public SIAPIOutputCirculatingLaneMC()
 		{
